@@ -1,0 +1,14 @@
+public enum EShopType
+{
+    Crystal,
+    Blood,
+    Shield,
+    Heart,
+    Resource
+}
+
+public enum ECurrencyType { }
+
+public enum EChatType { }
+
+public enum EMessageType { }

@@ -1,0 +1,4 @@
+public static class GameApp
+{
+    public static GameGui GameGui = new GameGui();
+}
