@@ -20,7 +20,7 @@ public class RankGuildInfo {
         }
         foreach (SprotoType.guild.GuildGeneral kidInfo in ranks)
         {
-            RankGuildKid kid = GetKidOfString(kidInfo);
+            RankGuildKid kid = BuildKid(kidInfo);
             // Null entries are skipped, so read the rank from mRank rather than from list
             // position.
             if (kid != null) {
@@ -31,7 +31,7 @@ public class RankGuildInfo {
     }
 
     // Build a Kid from the guild info
-    private RankGuildKid GetKidOfString(SprotoType.guild.GuildGeneral kidInfo) {
+    private RankGuildKid BuildKid(SprotoType.guild.GuildGeneral kidInfo) {
         if (kidInfo == null) {
             return null;
         }
