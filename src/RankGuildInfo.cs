@@ -39,7 +39,7 @@ public class RankGuildInfo {
         // Shown as total over capacity, e.g. 12 members of 30 gives "12/30".
         string members = kidInfo.member_total.ToString() + "/" + kidInfo.member_cap.ToString();
 
-        RankGuildKid newKid = new RankGuildKid {
+        return new RankGuildKid {
                 mRank = (int)kidInfo.rank,
                 mGuildId = (int)kidInfo.guildid,
                 mGuildName = kidInfo.name,
@@ -52,7 +52,6 @@ public class RankGuildInfo {
                 mDomainBattleWon = (int)kidInfo.win_count,
                 mCountryFlag = (int)kidInfo.country
         };
-        return newKid;
     }
 
 }
